@@ -2,9 +2,9 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
-namespace StoreSalesReport
+namespace H2162CMT
 {
-    public partial class SalesSummaryForm
+    public partial class mFrmH2162CMT
     {
         /// <summary>
         /// Builds the whole report query in mstrSQL as one UNION ALL of SELECT branches over URTZT.

@@ -1,0 +1,45 @@
+-- H2162CMT: the tables and the sequence that the report reads.
+-- URTZT: sales journal, one row per slip line. S_DATE is the business day as yyyymmdd.
+CREATE TABLE URTZT (
+    KAISYA  NUMBER(4)  NOT NULL,
+    S_DATE  NUMBER(8)  NOT NULL,
+    TENPO   NUMBER(5)  NOT NULL,
+    REGNO   NUMBER(4)  NOT NULL,
+    KUBN    NUMBER(3)  NOT NULL,
+    DENP    NUMBER(8)  NOT NULL,
+    DKUBN   NUMBER(3)  NOT NULL,
+    GYO     NUMBER(5)  NOT NULL,
+    KYAKU   NUMBER(5),
+    DELDATE NUMBER(8)  DEFAULT 0 NOT NULL,
+    DATA1   NUMBER(13),
+    DATA2   NUMBER(13),
+    DATA3   NUMBER(13),
+    DATA4   NUMBER(13),
+    DATA5   NUMBER(13),
+    DATA6   NUMBER(13),
+    DATA7   NUMBER(13),
+    DATA8   NUMBER(13),
+    DATA9   NUMBER(13),
+    DATA10  NUMBER(13),
+    DATA11  NUMBER(13),
+    DATA12  NUMBER(13),
+    DATA13  NUMBER(13),
+    PRIMARY KEY (KAISYA, S_DATE, TENPO, REGNO, KUBN, DENP, DKUBN, GYO)
+);
+
+-- URTZM: register discounts. NKUBN 1 to 4 and 5 (S) are the discount kinds.
+CREATE TABLE URTZM (
+    KAISYA   NUMBER(4)  NOT NULL,
+    S_DATE   NUMBER(8)  NOT NULL,
+    TENPO    NUMBER(5)  NOT NULL,
+    REGNO    NUMBER(4)  NOT NULL,
+    KUBN     NUMBER(3)  NOT NULL,
+    MKUBN    NUMBER(3),
+    NKUBN    NUMBER(3),
+    NEBKS    NUMBER(13),
+    SKEIANBN NUMBER(13),
+    DELDATE  NUMBER(8)  DEFAULT 0 NOT NULL
+);
+
+-- Print sequence number of a report, 1 to 999 and round again.
+CREATE SEQUENCE PRINT_SEQ START WITH 1 INCREMENT BY 1 MINVALUE 1 MAXVALUE 999 CYCLE NOCACHE;
