@@ -123,7 +123,7 @@ namespace H2162CMT.Tests
         public static string Text(Page page, string name)
         {
             var item = page.Items.FirstOrDefault(i => i.Name == name);
-            return item == null ? null : item.Text;
+            return item == null ? null : item.Text ?? "";
         }
     }
 }
