@@ -3587,7 +3587,7 @@ namespace H2162CMT
             this.lblMenzeiTender1.Height = 0.16F;
             this.lblMenzeiTender1.Left = 8.1F;
             this.lblMenzeiTender1.Name = "lblMenzeiTender1";
-            this.lblMenzeiTender1.Text = "免税 Tender1";
+            this.lblMenzeiTender1.Text = "Tender1";
             this.lblMenzeiTender1.Top = 3.145F;
             this.lblMenzeiTender1.Visible = false;
             this.lblMenzeiTender1.Width = 0.6F;
@@ -3660,7 +3660,7 @@ namespace H2162CMT
             this.lblMenzeiTenderX.Height = 0.16F;
             this.lblMenzeiTenderX.Left = 8.1F;
             this.lblMenzeiTenderX.Name = "lblMenzeiTenderX";
-            this.lblMenzeiTenderX.Text = "免税 TenderX";
+            this.lblMenzeiTenderX.Text = "TenderX";
             this.lblMenzeiTenderX.Top = 3.485F;
             this.lblMenzeiTenderX.Visible = false;
             this.lblMenzeiTenderX.Width = 0.6F;
