@@ -3,6 +3,7 @@
 # with its own data folder, makes the database and user that H2162CMT.ini names, and loads the
 # schema (src/H2162CMT/Schema.sql). Running it again while the server is up changes nothing.
 set -eu
+PATH="$PATH:/usr/sbin:/sbin"
 here=$(cd "$(dirname "$0")" && pwd)
 data=${H2162CMT_DB_DIR:-/tmp/h2162cmt-db}
 root="mariadb --protocol=tcp -h 127.0.0.1 -P 1521 -u root"
