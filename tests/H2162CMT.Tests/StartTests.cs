@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace H2162CMT.Tests
@@ -22,7 +23,7 @@ namespace H2162CMT.Tests
         }
 
         [Fact]
-        public void InputChecksStopWrongDatesAndShops()
+        public void InputChecksStopWrongDatesAndShopsAndEndClosesTheForm()
         {
             TestDb.Start();
             Assert.Equal("営業日を入力してください。", TestDb.Call(TestDb.Form(" "), "fnc入力チェック"));
@@ -31,6 +32,11 @@ namespace H2162CMT.Tests
             Assert.Equal("店舗は数字で入力してください。", TestDb.Call(TestDb.Form("2026/02/01", "1A"), "fnc入力チェック"));
             Assert.Equal("店舗は数字で入力してください。", TestDb.Call(TestDb.Form("2026/02/01", "", "-1"), "fnc入力チェック"));
             Assert.Equal("", TestDb.Call(TestDb.Form("2026/02/01", "00001", "2"), "fnc入力チェック"));
+
+            var form = TestDb.Form("");
+            form.Show();
+            ((Button)form.Controls["btnEnd"]).PerformClick();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
