@@ -35,8 +35,8 @@ namespace H2162CMT.Tests
         // Clears one business day of both tables.
         public static void Clear(int sDate)
         {
-            Exec("DELETE FROM URTZT WHERE S_DATE = @d", sDate);
-            Exec("DELETE FROM URTZM WHERE S_DATE = @d", sDate);
+            Exec("DELETE FROM URTZT WHERE S_DATE = @p0", sDate);
+            Exec("DELETE FROM URTZM WHERE S_DATE = @p0", sDate);
         }
 
         // One URTZT row of company 1; data is "DATA1=1100 DATA3=5".
@@ -84,7 +84,7 @@ namespace H2162CMT.Tests
                 conn.Open();
                 for (int i = 0; i < values.Length; i++)
                 {
-                    cmd.Parameters.AddWithValue(sql.Contains("@d") ? "@d" : "@p" + i, values[i]);
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 }
                 cmd.ExecuteNonQuery();
             }
