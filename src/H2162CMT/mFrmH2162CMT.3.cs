@@ -2344,9 +2344,8 @@ namespace H2162CMT
                 mstrSQL = mstrSQL + "AND A.KUBN  = 94";
                 mstrSQL = mstrSQL + "AND A.DKUBN  = 0 ";
                 subWhere＿共通();
-                // The tax-free branches are nested inside the 取消中止 check, so they are added only
-                // when both flags are 1. If gintTaxFree is 1 but gintIni取消中止 is anything else,
-                // none of items 95 to 97 appear.
+            }
+                // The tax-free branches follow their own flag, whatever gintIni取消中止 is.
                 if (ModH2162CMT_Main.gintTaxFree == 1)
                 {
                     mstrSQL = mstrSQL + " UNION ALL ";
@@ -2478,7 +2477,6 @@ namespace H2162CMT
                         mstrSQL = mstrSQL + "   ) ";
                     }
                 }
-            }
             // Sorts by position: 1 to 5 are GTENPO, GREGNO, GKUBN, GDENP and GDKUBN. GITEMKUBN is
             // not in the key, so rows from different branches with the same five values come back
             // in no fixed order. Adding or moving a column in front of the fifth one changes what

@@ -110,7 +110,7 @@ namespace H2162CMT.Tests
 
             ModH2162CMT_Main.gintTaxFree = 1;
             Assert.True((bool)TestDb.Call(TestDb.Form("2026/01/24", "", "", true, false, false), "fncデータ作成"));
-            AssertFigures(1, 1, off);
+            AssertFigures(1, 1, "CANCEL1_KAI=0 VOID1_KIN=0 MEN_KAI=3 MEN_KIN=8000 MEN_KIN_TEN1=0");
 
             ModH2162CMT_Main.gintIni取消中止 = 1;
             ModH2162CMT_Main.gintTaxFreeVal2 = 1;
