@@ -26,7 +26,7 @@ namespace H2162CMT
         /// <summary>
         /// データ取得_FetchData　gdtbMain の1行を1レコードとして渡す。
         /// </summary>
-        private void RptH2162CMT_Out2_FetchData(object sender, SectionReport.FetchEventArgs eArgs)
+        private void RptH2162CMT_Out_FetchData(object sender, SectionReport.FetchEventArgs eArgs)
         {
             if (mintI >= mintDitailMax)
             {

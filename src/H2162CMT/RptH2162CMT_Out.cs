@@ -828,7 +828,7 @@ namespace H2162CMT
 			this.DataInitialize += new System.EventHandler(this.RptH2162CMT_Out_DataInitialize);
 			// Each FetchData call supplies one record, so this handler and the counters below
 			// together decide how many detail rows print.
-			this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.RptH2162CMT_Out2_FetchData);
+			this.FetchData += new GrapeCity.ActiveReports.SectionReport.FetchEventHandler(this.RptH2162CMT_Out_FetchData);
 			// mintI starts at zero and currentRow at one. Code that compares them to mintDitailMax
 			// has to keep that difference of one in mind.
 			mintI = 0;
