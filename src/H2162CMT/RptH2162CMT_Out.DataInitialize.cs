@@ -27,7 +27,7 @@ namespace H2162CMT
             // keeps the default page-number layout.
             if (ModH2162CMT_Main.gintIniTotalPage == 1)
             {
-                Label6.Left = (float)9.65999985f;
+                Label6.Left = 9.66F;
                 txtTotalPage.SummaryRunning = SummaryRunning.All;
                 txtPage.Visible = false;
                 Label5.Visible = false;

@@ -725,22 +725,20 @@ namespace H2162CMT
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // The delegate is built from the same method both times, and delegate equality
-                // lets the -= below find the earlier subscription. This keeps one
-                // PageHeader_Format handler per header.
-                System.EventHandler PageHeader_Format_InitialHandler = PageHeader_Format;
+                // Delegates made from the same method are equal, so the -= below finds the
+                // earlier subscription. This keeps one PageHeader_Format handler per header.
                 // The old header is unhooked first, so assigning a new section leaves no handler
                 // on the replaced one. Without this, reassigning the property would make
                 // PageHeader_Format fire for the old section as well.
                 if (_PageHeader != null)
                 {
-                    ((GrapeCity.ActiveReports.SectionReportModel.Section)(_PageHeader)).Format -= PageHeader_Format_InitialHandler;
+                    _PageHeader.Format -= PageHeader_Format;
                 }
                 // Null is allowed. The field is cleared and no handler is attached.
                 _PageHeader = value;
                 if (_PageHeader != null)
                 {
-                    ((GrapeCity.ActiveReports.SectionReportModel.Section)(_PageHeader)).Format += PageHeader_Format_InitialHandler;
+                    _PageHeader.Format += PageHeader_Format;
                 }
             }
         }
@@ -773,19 +771,18 @@ namespace H2162CMT
             {
                 // Same pattern as PageHeader. Detail_Format is detached from the old section and
                 // attached to the new one, so it fires only once per detail record.
-                System.EventHandler Detail_Format_InitialHandler = Detail_Format;
                 // Skipping this unsubscribe would leave Detail_Format running on the old section
                 // after the property is reassigned, and a later reassignment back would subscribe
                 // it twice.
                 if (_Detail != null)
                 {
-                    ((GrapeCity.ActiveReports.SectionReportModel.Section)(_Detail)).Format -= Detail_Format_InitialHandler;
+                    _Detail.Format -= Detail_Format;
                 }
                 // A null Detail means no Detail_Format handler is attached at all.
                 _Detail = value;
                 if (_Detail != null)
                 {
-                    ((GrapeCity.ActiveReports.SectionReportModel.Section)(_Detail)).Format += Detail_Format_InitialHandler;
+                    _Detail.Format += Detail_Format;
                 }
             }
         }

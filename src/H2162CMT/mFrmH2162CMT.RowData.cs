@@ -532,9 +532,8 @@ namespace H2162CMT
 			}
 
 			if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 29) {
-				// checked makes an int overflow throw OverflowException instead of wrapping. Since
-				// the count was zeroed at the start, one record leaves it at 1.
-				ModH2162CMT_Main.gItemData.intZai_S_Kai = checked(ModH2162CMT_Main.gItemData.intZai_S_Kai + 1);
+				// The count was zeroed at the start, so one record leaves it at 1.
+				ModH2162CMT_Main.gItemData.intZai_S_Kai = ModH2162CMT_Main.gItemData.intZai_S_Kai + 1;
 				ModH2162CMT_Main.gItemData.decZai_J_Kin = Conversions.ToDecimal(dROW["GDATA1"]);
 				ModH2162CMT_Main.gItemData.decZai_K_Kin = Conversions.ToDecimal(dROW["GDATA2"]);
 				ModH2162CMT_Main.gItemData.decZai_KF_Kin = Conversions.ToDecimal(dROW["GDATA13"]);
