@@ -696,10 +696,10 @@ namespace H2162CMT
 				ModH2162CMT_Main.gItemData.decPnt_Adjustment = Conversions.ToDecimal(dROW["GDATA3"]);
 			}
 
-			// 売変売上廃棄
+			// 免税情報
 
 			if (Conversions.ToInteger(dROW["GITEMKUBN"]) == 95) {
-				// The markdown count is copied from GDATA1 rather than counted. A single record
+				// The tax-free count is copied from GDATA1 rather than counted. A single record
 				// can therefore carry any number, including zero or a negative value.
 				ModH2162CMT_Main.gItemData.decMen_Kai = Conversions.ToDecimal(dROW["GDATA1"]);
 				ModH2162CMT_Main.gItemData.decMen_Tai = Conversions.ToDecimal(dROW["GDATA9"]);
