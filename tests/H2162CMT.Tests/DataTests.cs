@@ -4,7 +4,7 @@ using Xunit;
 
 namespace H2162CMT.Tests
 {
-    // Job 2 up to the report, job 3's query options and the data rules: プレビュー's data step
+    // The report's data, the settings' query options and the data rules: プレビュー's data step
     // (fncデータ作成) turns the journal into gdtbMain.
     public class DataTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace H2162CMT.Tests
 {
-    // Job 2's report and job 3's report options: RptH2162CMT_Out over the gdtbMain that
+    // The report and its settings options: RptH2162CMT_Out over the gdtbMain that
     // プレビュー makes, read back from the document's pages.
     public class ReportTests
     {

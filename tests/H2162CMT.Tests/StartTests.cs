@@ -5,7 +5,7 @@ using Xunit;
 
 namespace H2162CMT.Tests
 {
-    // Job 1 (start) and job 4 (mistakes), and the queries and print SEQ the report rests on.
+    // The start, the input mistakes and 終了, and the queries and print SEQ the report rests on.
     public class StartTests
     {
         [Fact]
